@@ -2,8 +2,6 @@
 
 namespace WelraTro {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ServiceModel.ServiceContractAttribute(ConfigurationName="ICRMDataService")]
     public interface ICRMDataService {
         
